@@ -15,7 +15,7 @@ public static class CacheHost
         CachingStub0.PartDefinitionFactory = (metadata, imports, exports) => new CachedPartDefinition(metadata, imports, exports);
     }
 
-    public static unsafe IEnumerable<CachedPartDefinition> CreateParts(IEnumerable<IntPtr> partDefinitions)
+    public static unsafe List<CachedPartDefinition> CreateParts(IEnumerable<IntPtr> partDefinitions)
     {
         return partDefinitions.Select(cell => (CachedPartDefinition)((delegate*<ComposablePartDefinition>)cell)()).ToList();
     }

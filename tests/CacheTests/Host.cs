@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel.Composition.Primitives;
-using System.Linq;
 using Xunit;
 
 // The tests swap the cache's static factories, so they run one at a time.
@@ -11,7 +9,7 @@ static class Host
     public static List<CachedPartDefinition> Parts(string contract)
     {
         CacheHost.SetFactories();
-        return CacheHost.CreateParts(CachingStub0.GetCatalogIndex()[contract]).ToList();
+        return CacheHost.CreateParts(CachingStub0.GetCatalogIndex()[contract]);
     }
 
     // Keeps each dictionary the cache hands to the host's export and import factories.
