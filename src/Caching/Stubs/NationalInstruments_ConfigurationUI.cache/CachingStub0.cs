@@ -21,9 +21,9 @@ public static class CachingStub0
         return ImportDefinitionFactory(owningPart, metadata);
     }
 
-    internal unsafe static System.ComponentModel.Composition.Primitives.ComposablePartDefinition CreatePartDefinition(System.Collections.Generic.IDictionary<string, object> metadata, IntPtr cell1, IntPtr cell2)
+    internal unsafe static System.ComponentModel.Composition.Primitives.ComposablePartDefinition CreatePartDefinition(System.Collections.Generic.IDictionary<string, object> metadata, IntPtr importDefinitionsPointer, IntPtr exportDefinitionsPointer)
     {
-        return PartDefinitionFactory(metadata, cell1 != IntPtr.Zero ? new Func<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>(part => ((delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>)cell1)(part)) : null, cell2 != IntPtr.Zero ? new Func<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>(part => ((delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>)cell2)(part)) : null);
+        return PartDefinitionFactory(metadata, importDefinitionsPointer != IntPtr.Zero ? new Func<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>(part => ((delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ImportDefinition>>)importDefinitionsPointer)(part)) : null, exportDefinitionsPointer != IntPtr.Zero ? new Func<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>(part => ((delegate*<System.ComponentModel.Composition.Primitives.ComposablePartDefinition, IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition>>)exportDefinitionsPointer)(part)) : null);
     }
 
     public static System.Collections.Generic.IDictionary<string, object> GetCatalogMetadata()
