@@ -17,7 +17,7 @@ public static class CacheHost
 
     public static unsafe List<CachedPartDefinition> CreateParts(IEnumerable<IntPtr> partDefinitions)
     {
-        return partDefinitions.Select(cell => (CachedPartDefinition)((delegate*<ComposablePartDefinition>)cell)()).ToList();
+        return partDefinitions.Select(partDefinition => (CachedPartDefinition)((delegate*<ComposablePartDefinition>)partDefinition)()).ToList();
     }
 
     public static void Main(string[] args)
